@@ -1,0 +1,63 @@
+using System.Diagnostics;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.Collections;
+using System;
+using Garsato.Schemas.Manufacturing._2012_02.Datamanagement;
+
+namespace Garsato.Schemas.Manufacturing._2012_02.Datamanagement
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Manufacturing/2012-02/DataManagement", IsNullable=false)]
+    public class IntVectorMap1 {
+        
+        private string keyField;
+        
+        private int[] valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("key")]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        public string getKey () {
+            return this.keyField;
+        }
+        
+        public void setKey (string val) {
+            this.keyField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public int[] Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getValue () {
+            if(this.valueField == null)
+            {
+            	return new System.Collections.ArrayList();
+            }
+            else return new System.Collections.ArrayList(this.valueField);
+        }
+        
+        public void setValue (System.Collections.ArrayList val) {
+            this.valueField = new int[val.Count];
+            val.CopyTo(this.valueField);
+        }
+    }
+}

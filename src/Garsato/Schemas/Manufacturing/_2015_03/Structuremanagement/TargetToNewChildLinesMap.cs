@@ -1,0 +1,62 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml.Schema;
+using System;
+namespace Garsato.Schemas.Manufacturing._2015_03.Structuremanagement {
+	using Garsato.Schemas.Soa._2006_03.Base;
+	using Garsato.Schemas.Manufacturing._2015_03.Structuremanagement;
+
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Manufacturing/2015-03/StructureManagement", IsNullable=false)]
+	public class TargetToNewChildLinesMap {
+		
+		private ModelObject KeyField;
+		
+		private ModelObject[] ValueField;
+		
+		[System.Xml.Serialization.XmlElementAttribute("key")]
+		public ModelObject Key {
+			get {
+				return this.KeyField;
+			}
+			set {
+				this.KeyField = value;
+			}
+		}
+
+        public ModelObject getKey() {
+           return this.KeyField;
+        }
+        public void setKey( ModelObject val) {
+           this.KeyField = val;
+        }
+		
+		[System.Xml.Serialization.XmlElementAttribute("value")]
+		public ModelObject[] Value {
+			get {
+				return this.ValueField;
+			}
+			set {
+				this.ValueField = value;
+			}
+		}
+
+
+        public System.Collections.ArrayList getValue() {
+           if ( this.ValueField == null ) {
+              return new System.Collections.ArrayList();
+           } else return new System.Collections.ArrayList( this.ValueField);
+        }
+        public void setValue( System.Collections.ArrayList val) {
+           this.ValueField = new ModelObject[val.Count];
+           val.CopyTo( this.ValueField);
+        }
+	}
+
+
+}

@@ -1,0 +1,66 @@
+namespace Garsato.Schemas.Internal.Manufacturing._2016_09.Structuremanagement
+{
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/Manufacturing/2016-09/StructureManagement", IsNullable=false)]
+    public class ObjectAlignmentInput
+    {
+
+        private Garsato.Schemas.Soa._2006_03.Base.ModelObject inputLineField;
+
+        private Garsato.Schemas.Internal.Manufacturing._2015_10.Structuremanagement.AdditionalInfo additionalInfoField;
+
+        [System.Xml.Serialization.XmlElementAttribute("inputLine")]
+        public Garsato.Schemas.Soa._2006_03.Base.ModelObject InputLine
+        {
+            get
+            {
+                return this.inputLineField;
+            }
+            set
+            {
+                this.inputLineField = value;
+            }
+        }
+
+        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getInputLine()
+        {
+            return this.inputLineField;
+        }
+
+        public void setInputLine(Garsato.Schemas.Soa._2006_03.Base.ModelObject val)
+        {
+            this.inputLineField = val;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("additionalInfo")]
+        public Garsato.Schemas.Internal.Manufacturing._2015_10.Structuremanagement.AdditionalInfo AdditionalInfo
+        {
+            get
+            {
+                return this.additionalInfoField;
+            }
+            set
+            {
+                this.additionalInfoField = value;
+            }
+        }
+
+        public Garsato.Schemas.Internal.Manufacturing._2015_10.Structuremanagement.AdditionalInfo getAdditionalInfo()
+        {
+            return this.additionalInfoField;
+        }
+
+        public void setAdditionalInfo(Garsato.Schemas.Internal.Manufacturing._2015_10.Structuremanagement.AdditionalInfo val)
+        {
+            this.additionalInfoField = val;
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml.Schema;
+using Garsato.Schemas.Soa._2006_03.Base;
+
+namespace Garsato.Schemas.Manufacturing._2008_06.Core {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Manufacturing/2008-06/Core", IsNullable=false)]
+    public class FindCheckedOutsInStructureResponse {
+        
+        private ModelObject[] checkedOutListField;
+        
+        private ServiceData serviceDataField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("checkedOutList")]
+        public ModelObject[] CheckedOutList {
+            get {
+                return this.checkedOutListField;
+            }
+            set {
+                this.checkedOutListField = value;
+            }
+        }
+
+        public ArrayList getCheckedOutList() {
+            if (this.checkedOutListField == null) {
+                return new ArrayList();
+            } else return new ArrayList(this.checkedOutListField);
+        }
+
+        public void setCheckedOutList(ArrayList val) {
+            this.checkedOutListField = new ModelObject[val.Count];
+            val.CopyTo((System.Array)this.checkedOutListField);
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
+        public ServiceData ServiceData {
+            get {
+                return this.serviceDataField;
+            }
+            set {
+                this.serviceDataField = value;
+            }
+        }
+
+        public ServiceData getServiceData() {
+            return this.serviceDataField;
+        }
+
+        public void setServiceData(ServiceData val) {
+            this.serviceDataField = val;
+        }
+    }
+}

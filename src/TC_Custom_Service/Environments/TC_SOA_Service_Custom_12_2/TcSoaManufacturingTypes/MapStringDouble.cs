@@ -1,0 +1,56 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using Garsato.Schemas.Soa._2006_03.Base;
+
+namespace Garsato.Schemas.Manufacturing._2008_06.Timemanagement {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Manufacturing/2008-06/TimeManagement", IsNullable=false)]
+    public class MapStringDouble {
+        
+        private string keyField;
+        
+        private double valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+
+        public string getKey() {
+            return this.keyField;
+        }
+
+        public void setKey(string val) {
+            this.keyField = val;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="value")]
+        public double Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+        public double getValue() {
+            return this.valueField;
+        }
+
+        public void setValue(double val) {
+            this.valueField = val;
+        }
+    }
+}

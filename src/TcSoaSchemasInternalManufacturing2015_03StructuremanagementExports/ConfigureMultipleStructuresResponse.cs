@@ -1,0 +1,55 @@
+using System;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using Garsato.Soa.Exceptions;
+using Garsato.Schemas.Soa._2006_03.Base;
+
+namespace Garsato.Schemas.Internal.Manufacturing._2015_03.Structuremanagement
+{
+    [Serializable]
+    [XmlType(AnonymousType=true)]
+    [XmlRoot(Namespace="http://garsato.com/Schemas/Internal/Manufacturing/2015-03/StructureManagement", IsNullable=false)]
+    [GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public class  ConfigureMultipleStructuresResponse
+    {
+		private  ServiceData ServiceDataField;
+
+		private   FileTicketDetails LogFileTicketField;
+		[XmlElement(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
+		public  ServiceData ServiceData
+		{
+			get { return ServiceDataField; }
+			set { ServiceDataField = value; }
+		}
+
+		public  ServiceData getServiceData()
+		{
+			return ServiceDataField;
+		}
+
+		public void setServiceData(ServiceData  val)
+			{
+				this.ServiceDataField = val;
+			}
+		[XmlElement("logFileTicket")]
+		public  FileTicketDetails LogFileTicket
+		{
+			get { return LogFileTicketField; }
+			set { LogFileTicketField = value; }
+		}
+
+		public  FileTicketDetails getLogFileTicket()
+		{
+			return LogFileTicketField;
+		}
+
+		public void setLogFileTicket(FileTicketDetails  val)
+			{
+				this.LogFileTicketField = val;
+			}
+	}
+}
