@@ -27,6 +27,13 @@ namespace TcSoaManufacturingTypes.Tests {
             Assert.Equal("true", (string)written.Attribute("includeChildBomLines"));
             Assert.Equal(new[] { "BL1", "BL2" }, Messages.Uids(written, ns + "bomLines"));
 
+            var size = Messages.Read<SearchExpressionSet>(
+                "<SearchExpressionSet xmlns='http://garsato.com/Schemas/Manufacturing/2009-10/StructureSearch'>" +
+                "<sizeSearchExpression largerThan='true' diagonalLength='120.5'/></SearchExpressionSet>")
+                .getSizeSearchExpression();
+            Assert.True(size.getLargerThan());
+            Assert.Equal(120.5, size.getDiagonalLength());
+
             var response = Messages.Read<StructureSearchResultResponse>(
                 "<StructureSearchResultResponse xmlns='http://garsato.com/Schemas/Manufacturing/2009-10/StructureSearch'" +
                 " estimatedObjectsLeft='40' percentComplete='20.5' objectDone='10' finished='false'>" +

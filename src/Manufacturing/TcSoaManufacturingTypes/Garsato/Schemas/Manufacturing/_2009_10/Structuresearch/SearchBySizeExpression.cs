@@ -18,7 +18,7 @@ namespace Garsato.Schemas.Manufacturing._2009_10.Structuresearch
         
         private bool LargerThanField;
         
-        private bool DiagonalLengthField;
+        private double DiagonalLengthField;
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "largerThan")]
         public bool LargerThan
@@ -44,7 +44,7 @@ namespace Garsato.Schemas.Manufacturing._2009_10.Structuresearch
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "diagonalLength")]
-        public bool DiagonalLength
+        public double DiagonalLength
         {
             get
             {
@@ -56,12 +56,12 @@ namespace Garsato.Schemas.Manufacturing._2009_10.Structuresearch
             }
         }
 
-        public bool getDiagonalLength()
+        public double getDiagonalLength()
         {
             return this.DiagonalLengthField;
         }
 
-        public void setDiagonalLength(bool val)
+        public void setDiagonalLength(double val)
         {
             this.DiagonalLengthField = val;
         }
